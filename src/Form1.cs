@@ -387,26 +387,30 @@ namespace WebVid
         /// <summary>
         /// Stops the current stream, waits 1500 ms, then opens the new URL. A selection made during
         /// the wait leaves the event signalled, so the loop runs again straight after. An empty URL
-        /// falls back to the idle image.
+        /// falls back to the idle image. The player and buttons are touched on the UI thread only;
+        /// the wait stays on the play thread.
         /// </summary>
         public void PlayOnline(string url)
         {
             Thread.Sleep(1);
 
-            axPlayer.Ctlcontrols.stop();
+            Invoke((MethodInvoker)delegate { axPlayer.Ctlcontrols.stop(); });
 
             Thread.Sleep(1500);
 
-            if (url != "")
+            Invoke((MethodInvoker)delegate
             {
-                Repeat(false);
-                axPlayer.URL = url;
-                axPlayer.Ctlcontrols.play();
-            }
-            else
-            {
-                PlayIdle();
-            }
+                if (url != "")
+                {
+                    Repeat(false);
+                    axPlayer.URL = url;
+                    axPlayer.Ctlcontrols.play();
+                }
+                else
+                {
+                    PlayIdle();
+                }
+            });
         }
 
         private void cFilterLang_ItemCheck(object sender, ItemCheckEventArgs e)

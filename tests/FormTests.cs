@@ -218,6 +218,13 @@ namespace WebVid.Tests
                 Assert.Equal("http://example.com/tv/news-paris", player.URL);
                 Assert.Equal(WMPPlayState.wmppsPlaying, player.playState);
                 Assert.Equal(player.status, Get<Label>(f, "cStatus").Text);
+
+                // The play thread hands the player over to the UI thread: while that thread is
+                // busy, the player is left alone.
+                Get<ListView>(f, "cList").Items[3].Selected = true;
+                Thread.Sleep(2500);
+                Assert.Equal("http://example.com/tv/news-paris", player.URL);
+                Assert.Equal(WMPPlayState.wmppsPlaying, player.playState);
             }
         }
 
