@@ -280,50 +280,51 @@ namespace WebVid
         /// </summary>
         void LoadType(string file, string type)
         {
-            StreamReader sr = new StreamReader(file);
-
-            sr.ReadLine();
-
-            while (!sr.EndOfStream)
+            using (StreamReader sr = new StreamReader(file))
             {
-                string l = sr.ReadLine();
-                string[] p = l.Split('\t');
-                if (p[4].Trim() == "")
-                    return;
-                
-                for (int i = 0; i < 5; i++)
-                    p[i] = p[i].Trim();
+                sr.ReadLine();
 
-                // Strips every double quote from the URL, e.g. "abc" becomes abc.
-                while (true)
+                while (!sr.EndOfStream)
                 {
-                    int idx = p[4].IndexOf("\"");
-                    if (idx == -1) break;                    
-                    p[4] = p[4].Remove(idx, 1);
-                }
-
-                OnlineItem o = new OnlineItem();
-
-                o.Country = p[0];
-                o.Lang = p[1];
-                o.Name = p[2];
-                o.Category = p[3];
-                o.Url = p[4];
-                o.MediaType = type; // TV, Radio
-
-                // -1 when no icon matches the country, so the row shows no image.
-                o.ImageIndex = iType.Images.IndexOfKey(p[0].ToLower());
-
-                o.Update();
-
-                // Each distinct value becomes a key with 1 meaning included. That is why
-                // RefreshList can look up any loaded item without a missing key.
-                Cats[o.Category] = 1;
-                Langs[o.Lang] = 1;
-                Countries[o.Country] = 1;
-                MediaTypes[o.MediaType] = 1;
+                    string l = sr.ReadLine();
+                    string[] p = l.Split('\t');
+                    if (p[4].Trim() == "")
+                        return;
                 
-                AllItems.Add(o);
+                    for (int i = 0; i < 5; i++)
+                        p[i] = p[i].Trim();
+
+                    // Strips every double quote from the URL, e.g. "abc" becomes abc.
+                    while (true)
+                    {
+                        int idx = p[4].IndexOf("\"");
+                        if (idx == -1) break;                    
+                        p[4] = p[4].Remove(idx, 1);
+                    }
+
+                    OnlineItem o = new OnlineItem();
+
+                    o.Country = p[0];
+                    o.Lang = p[1];
+                    o.Name = p[2];
+                    o.Category = p[3];
+                    o.Url = p[4];
+                    o.MediaType = type; // TV, Radio
+
+                    // -1 when no icon matches the country, so the row shows no image.
+                    o.ImageIndex = iType.Images.IndexOfKey(p[0].ToLower());
+
+                    o.Update();
+
+                    // Each distinct value becomes a key with 1 meaning included. That is why
+                    // RefreshList can look up any loaded item without a missing key.
+                    Cats[o.Category] = 1;
+                    Langs[o.Lang] = 1;
+                    Countries[o.Country] = 1;
+                    MediaTypes[o.MediaType] = 1;
+                
+                    AllItems.Add(o);
+                }
             }
         }
 
