@@ -566,8 +566,8 @@ namespace WebVid
 
         private void axPlayer_KeyUpEvent(object sender, AxWMPLib._WMPOCXEvents_KeyUpEvent e)
         {
-            // Enter (13) or Escape (27) leaves fullscreen.
-            if ( (e.nKeyCode == 13) || (e.nKeyCode == 27))
+            // Enter or Escape leaves fullscreen.
+            if ( (e.nKeyCode == (short)Keys.Enter) || (e.nKeyCode == (short)Keys.Escape))
                 axPlayer.fullScreen = false;
         }
 
