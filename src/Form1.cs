@@ -239,20 +239,15 @@ namespace WebVid
 
         private void LoadLangIcons()
         {
-            Icon I;
-            string[] name_list;
-            
             // Each icon file name, lowercased, becomes the key LoadType matches against the
             // country column.
-            name_list = Directory.GetFiles(AppDomain.CurrentDomain.BaseDirectory + "Icons");
+            string[] name_list = Directory.GetFiles(AppDomain.CurrentDomain.BaseDirectory + "Icons");
             
             for (int i = 0; i < name_list.Length; i++)
             {
                 string k = Path.GetFileNameWithoutExtension(name_list[i]);
                 
-                I = new Icon(name_list[i]);
-                
-                iType.Images.Add(k.ToLower(), I);
+                iType.Images.Add(k.ToLower(), new Icon(name_list[i]));
             }
             
             // Append sorting images
@@ -358,8 +353,7 @@ namespace WebVid
 
         void SortList(int Field, bool bAc)
         {
-            ListItemComparer lstSorter = new ListItemComparer(Field, bAc);
-            cList.ListViewItemSorter = lstSorter;
+            cList.ListViewItemSorter = new ListItemComparer(Field, bAc);
             cList.Sort();
             for (int i = 0; i < cList.Columns.Count; i++)
                 cList.Columns[i].ImageKey = "";
