@@ -33,7 +33,7 @@ namespace WebVid
             System.Windows.Forms.ColumnHeader ColCat;
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form1));
             this.cList = new System.Windows.Forms.ListView();
-            this.hLang = new System.Windows.Forms.ColumnHeader();
+            this.hCountry = new System.Windows.Forms.ColumnHeader();
             this.hType = new System.Windows.Forms.ColumnHeader();
             this.iType = new System.Windows.Forms.ImageList(this.components);
             this.cAll = new System.Windows.Forms.LinkLabel();
@@ -79,7 +79,7 @@ namespace WebVid
             // 
             this.cList.BackColor = System.Drawing.Color.White;
             this.cList.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
-            this.hLang,
+            this.hCountry,
             this.hType,
             ColName,
             ColCat});
@@ -98,10 +98,10 @@ namespace WebVid
             this.cList.ItemSelectionChanged += new System.Windows.Forms.ListViewItemSelectionChangedEventHandler(this.cList_ItemSelectionChanged);
             this.cList.Click += new System.EventHandler(this.CListClick);
             // 
-            // hLang
+            // hCountry
             // 
-            this.hLang.Text = "";
-            this.hLang.Width = 21;
+            this.hCountry.Text = "";
+            this.hCountry.Width = 21;
             // 
             // hType
             // 
@@ -469,7 +469,7 @@ namespace WebVid
         private System.Windows.Forms.CheckBox cMute;
 
         private System.Windows.Forms.ListView cList;
-        private System.Windows.Forms.ColumnHeader hLang;
+        private System.Windows.Forms.ColumnHeader hCountry;
         private System.Windows.Forms.ColumnHeader hType;
         private System.Windows.Forms.ImageList iType;
 

@@ -226,7 +226,7 @@ namespace WebVid
             tLang.Controls.Add(cFilterLang);
             tCountrys.Controls.Add(cFilterCountry);
 
-            LoadLangIcons();
+            LoadCountryIcons();
             LoadOnlineItems();
 
             axPlayer.settings.volume = cVolume.Value;
@@ -237,7 +237,7 @@ namespace WebVid
             PlayIdle();
         }
 
-        private void LoadLangIcons()
+        private void LoadCountryIcons()
         {
             // Each icon file name, lowercased, becomes the key LoadType matches against the
             // country column.
