@@ -250,9 +250,8 @@ namespace WebVid
                 iType.Images.Add(k.ToLower(), new Icon(name_list[i]));
             }
             
-            // Append sorting images
+            // Append sorting images. These keys are the column header arrows set by SortList.
             iType.Images.Add("up", WebVid.Properties.Resources.Up);
-            // These keys are the column header arrows set by SortList.
             iType.Images.Add("down", WebVid.Properties.Resources.Down);
         }
 
